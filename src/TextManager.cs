@@ -55,7 +55,7 @@ public class TextManager : MonoBehaviour
             }
 
             a = 1;
-            b = 1;
+            b = inputInt > 0 ? 1 : 0;
             // With a = b = 1 and the loop starting at 2, b ends as F(n): for n = 5 three passes
             // give 2, 3, 5; for n = 1 or 2 the loop is skipped and b stays 1.
             for (int i = 2; i < inputInt; i++)

@@ -11,6 +11,7 @@ public class TextManagerTests
     [InlineData("-5", "0", "0")]
     [InlineData("007", "7", "13")]
     [InlineData("47", "46", "1836311903")]
+    [InlineData("00", "0", "0")]
     public void UpdateTextShowsFibonacciOfField(string typed, string field, string shown)
     {
         var manager = new TextManager { txt = new Text(), field = new InputField { text = typed } };
