@@ -11,7 +11,7 @@ while (true)
     var key = Console.ReadKey(true);
     Input.keyDown = key.Key == ConsoleKey.Delete ? KeyCode.Delete : KeyCode.None;
     update.Invoke(manager, null);
-    if (char.IsDigit(key.KeyChar) || key.KeyChar == '-' && manager.field.text == string.Empty)
+    if (char.IsAsciiDigit(key.KeyChar) || key.KeyChar == '-' && manager.field.text == string.Empty)
         manager.field.text += key.KeyChar;
     if (key.Key == ConsoleKey.Enter)
         manager.UpdateText();

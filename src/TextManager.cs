@@ -37,7 +37,7 @@ public class TextManager : MonoBehaviour
 
         if (input != "0")
         {
-            inputInt = int.Parse(input);
+            inputInt = (int)System.Math.Min(double.Parse(input), 47);
 
             // Turns "007" into "7" through the parsed value.
             if (input.StartsWith("0") && input.Length > 0)

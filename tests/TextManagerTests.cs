@@ -10,7 +10,7 @@ public class TextManagerTests
     [InlineData("", "0", "0")]
     [InlineData("-5", "0", "0")]
     [InlineData("007", "7", "13")]
-    [InlineData("47", "46", "1836311903")]
+    [InlineData("99999999999", "46", "1836311903")]
     [InlineData("00", "0", "0")]
     public void UpdateTextShowsFibonacciOfField(string typed, string field, string shown)
     {
