@@ -37,7 +37,7 @@ public class TextManager : MonoBehaviour
 
         if (input != "0")
         {
-            inputInt = (int)System.Math.Min(double.Parse(input), 47);
+            inputInt = (int)System.Math.Min(double.Parse(input), int.MaxValue);
 
             // Turns "007" into "7" through the parsed value.
             if (input.StartsWith("0") && input.Length > 0)
